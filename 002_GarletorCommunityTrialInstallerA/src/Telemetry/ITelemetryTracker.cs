@@ -1,0 +1,6 @@
+namespace Garletor.Community.TrialInstaller.Telemetry
+{
+    public interface ITelemetryTracker
+    {
+    }
+}
