@@ -24,6 +24,12 @@ namespace Garletor.Community.TrialInstaller.App.Wpf {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         public void InitializeComponent() {
+            
+            #line 4 "..\..\App.xaml"
+            this.StartupUri = new System.Uri("MainWindow.xaml", System.UriKind.Relative);
+            
+            #line default
+            #line hidden
             if (_contentLoaded) {
                 return;
             }
@@ -45,6 +51,18 @@ namespace Garletor.Community.TrialInstaller.App.Wpf {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
             this._contentLoaded = true;
+        }
+        
+        /// <summary>
+        /// Application Entry Point.
+        /// </summary>
+        [System.STAThreadAttribute()]
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        public static void Main() {
+            Garletor.Community.TrialInstaller.App.Wpf.App app = new Garletor.Community.TrialInstaller.App.Wpf.App();
+            app.InitializeComponent();
+            app.Run();
         }
     }
 }
@@ -115,6 +133,15 @@ namespace Garletor.Community.TrialInstaller.App.Wpf.Properties {
         public static Settings Default {
             get {
                 return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.vendor.example/static/tp/trial-2019/")]
+        public string TrialServerUrl {
+            get {
+                return ((string)(this["TrialServerUrl"]));
             }
         }
     }
@@ -303,7 +330,7 @@ namespace Garletor.Community.TrialInstaller.App.Wpf.View {
         
         private void CarouselBrowser_Loaded(object sender, RoutedEventArgs e)
         {
-            Garletor.Community.TrialInstaller.App.Wpf.Helpers.SupressJsErrors.HideJsScriptErrors(sender as WebBrowser);
+            Garletor.Community.TrialInstaller.Resources.SupressJsErrors.HideJsScriptErrors(sender as WebBrowser);
         }
         
         private void CarouselBrowser_LoadCompleted(object sender, NavigationEventArgs e, string language)
@@ -508,7 +535,7 @@ namespace Garletor.Community.TrialInstaller.App.Wpf.View {
         
         private void IndexBrowser_Loaded(object sender, RoutedEventArgs e)
         {
-            Garletor.Community.TrialInstaller.App.Wpf.Helpers.SupressJsErrors.HideJsScriptErrors(sender as WebBrowser);
+            Garletor.Community.TrialInstaller.Resources.SupressJsErrors.HideJsScriptErrors(sender as WebBrowser);
         }
         
         private void IndexBrowser_LoadCompleted(object sender, System.Windows.Navigation.NavigationEventArgs e)
