@@ -665,10 +665,10 @@ namespace Garletor.Community.TrialInstaller.App.Wpf.View {
         
         private string GetIconPath()
         {
-            var myStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream($"Garletor.Community.TrialInstaller.App.Wpf.Resources.garletor-drarovex-logo.png");
             var fullPath = System.IO.Path.Combine(Garletor.Community.TrialInstaller.App.Wpf.Helpers.Constants.PathToTrialHelperFiles, "garletor-drarovex-logo.png");
             if (!System.IO.File.Exists(fullPath))
             {
+                var myStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream($"Garletor.Community.TrialInstaller.App.Wpf.Resources.garletor-drarovex-logo.png");
                 using (var stream = myStream)
                 {
                     if (stream != null)
