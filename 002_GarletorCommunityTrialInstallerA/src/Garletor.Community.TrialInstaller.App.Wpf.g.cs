@@ -668,8 +668,7 @@ namespace Garletor.Community.TrialInstaller.App.Wpf.View {
             var fullPath = System.IO.Path.Combine(Garletor.Community.TrialInstaller.App.Wpf.Helpers.Constants.PathToTrialHelperFiles, "garletor-drarovex-logo.png");
             if (!System.IO.File.Exists(fullPath))
             {
-                var myStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream($"Garletor.Community.TrialInstaller.App.Wpf.Resources.garletor-drarovex-logo.png");
-                using (var stream = myStream)
+                using (var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("Garletor.Community.TrialInstaller.App.Wpf.Resources.garletor-drarovex-logo.png"))
                 {
                     if (stream != null)
                     {
@@ -810,9 +809,8 @@ namespace Garletor.Community.TrialInstaller.App.Wpf.View {
         
         private string GetIconPath()
         {
-            var myStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream($"Garletor.Community.TrialInstaller.App.Wpf.Resources.garletor-drarovex-logo.png");
             var fullPath = System.IO.Path.Combine(Garletor.Community.TrialInstaller.App.Wpf.Helpers.Constants.PathToTrialDownloadFiles, Garletor.Community.TrialInstaller.App.Wpf.Helpers.Constants.ShortcutIconName);
-            using (var stream = myStream)
+            using (var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("Garletor.Community.TrialInstaller.App.Wpf.Resources.garletor-drarovex-logo.png"))
             {
                 if (stream != null)
                 {
