@@ -10,7 +10,7 @@ namespace Garletor.Community.TrialInstaller.App.Wpf {
         
         static App()
         {
-            Garletor.Community.TrialInstaller.App.Wpf.Helpers.WindowDPIAwarness.SetPerMonitorDpiAwareness(Garletor.Community.TrialInstaller.App.Wpf.Helpers.ProcessDpiAwareness.Process_DPI_Unaware);
+            Garletor.Community.TrialInstaller.App.Wpf.Helpers.WindowDPIAwarness.SetDpiAwareness(Garletor.Community.TrialInstaller.App.Wpf.Helpers.ProcessDpiAwareness.Process_DPI_Unaware);
         }
         
         protected override void OnStartup(System.Windows.StartupEventArgs e)

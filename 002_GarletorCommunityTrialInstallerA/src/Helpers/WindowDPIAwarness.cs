@@ -10,7 +10,7 @@ namespace Garletor.Community.TrialInstaller.App.Wpf.Helpers
         /// <summary>
         /// Sets the DPI awareness of the whole process; it must run before the first window is created.
         /// </summary>
-        public static void SetPerMonitorDpiAwareness(ProcessDpiAwareness awareness)
+        public static void SetDpiAwareness(ProcessDpiAwareness awareness)
         {
             SetProcessDpiAwareness(awareness);
         }
